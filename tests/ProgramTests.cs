@@ -13,7 +13,7 @@ public class ProgramTests
         var output = new StringWriter();
         Console.SetIn(new StringReader(line + "\n"));
         Console.SetOut(output);
-        Assembly.Load("Task1").EntryPoint.Invoke(null, new object[] { new string[0] });
+        Assembly.Load("ConsoleApp16").EntryPoint.Invoke(null, new object[] { new string[0] });
         Assert.Equal("Введите элементы массива, разделяя пробелом/запятой: " + sorted + Environment.NewLine, output.ToString());
     }
 }
