@@ -61,13 +61,13 @@ namespace ConsoleApp16
         static void Main(string[] args)
         {
             Console.Write("Введите элементы массива, разделяя пробелом/запятой: ");
-            string[] temp = Console.ReadLine().Split(new string[] {" ", ",", ";"}, StringSplitOptions.RemoveEmptyEntries);
-            int[] result = new int[temp.Length];
-            for (int i = 0; i < temp.Length; ++i)
+            string[] elements = Console.ReadLine().Split(new string[] {" ", ",", ";"}, StringSplitOptions.RemoveEmptyEntries);
+            int[] numbers = new int[elements.Length];
+            for (int i = 0; i < elements.Length; ++i)
             {
-                result[i] = Convert.ToInt32(temp[i]);
+                numbers[i] = Convert.ToInt32(elements[i]);
             }
-            Console.WriteLine(String.Join(", ", MergeSort(result)));
+            Console.WriteLine(String.Join(", ", MergeSort(numbers)));
             Console.ReadLine();
         }
     }
